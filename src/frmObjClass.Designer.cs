@@ -24,6 +24,8 @@ namespace WindowsApplication1 {
             this.transparent = new System.Windows.Forms.ToolStripMenuItem();
             this.lockedPosition = new System.Windows.Forms.ToolStripMenuItem();
             this.stayOnTop = new System.Windows.Forms.ToolStripMenuItem();
+            this.hideThisMenuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.freezeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.closeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.option.SuspendLayout();
             this.SuspendLayout();
@@ -52,11 +54,13 @@ namespace WindowsApplication1 {
             this.transparent,
             this.lockedPosition,
             this.stayOnTop,
+            this.hideThisMenuToolStripMenuItem,
+            this.freezeToolStripMenuItem,
             this.closeToolStripMenuItem});
             this.option.Name = "option";
             this.option.ShowCheckMargin = true;
             this.option.ShowImageMargin = false;
-            this.option.Size = new System.Drawing.Size(207, 202);
+            this.option.Size = new System.Drawing.Size(207, 246);
             // 
             // clickActionToolStripMenuItem
             // 
@@ -130,6 +134,20 @@ namespace WindowsApplication1 {
             this.stayOnTop.Text = "Stay on top";
             this.stayOnTop.Click += new System.EventHandler(this.stayOnTopToolStripMenuItem_Click);
             // 
+            // hideThisMenuToolStripMenuItem
+            // 
+            this.hideThisMenuToolStripMenuItem.Name = "hideThisMenuToolStripMenuItem";
+            this.hideThisMenuToolStripMenuItem.Size = new System.Drawing.Size(206, 22);
+            this.hideThisMenuToolStripMenuItem.Text = "Hide this menu";
+            this.hideThisMenuToolStripMenuItem.Click += new System.EventHandler(this.hideThisMenuToolStripMenuItem_Click);
+            // 
+            // freezeToolStripMenuItem
+            // 
+            this.freezeToolStripMenuItem.Name = "freezeToolStripMenuItem";
+            this.freezeToolStripMenuItem.Size = new System.Drawing.Size(206, 22);
+            this.freezeToolStripMenuItem.Text = "Freeze";
+            this.freezeToolStripMenuItem.Click += new System.EventHandler(this.freezeToolStripMenuItem_Click);
+            // 
             // closeToolStripMenuItem
             // 
             this.closeToolStripMenuItem.Name = "closeToolStripMenuItem";
@@ -175,5 +193,7 @@ namespace WindowsApplication1 {
         private System.Windows.Forms.ToolStripMenuItem vertikalFlip;
         private System.Windows.Forms.ToolStripMenuItem Horizontalflip;
         private System.Windows.Forms.ToolStripMenuItem rotate90;
+        private System.Windows.Forms.ToolStripMenuItem hideThisMenuToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem freezeToolStripMenuItem;
     }
 }
