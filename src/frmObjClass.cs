@@ -126,13 +126,16 @@ namespace WindowsApplication1
         private void closeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             components.Dispose();
-            // This calls the base directly because the override here does nothing.
             base.Dispose(true);
         }
 
         protected override void Dispose(bool disposing)
         {
-            
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void lblBild_MouseDoubleClick(object sender, MouseEventArgs e)
@@ -145,7 +148,7 @@ namespace WindowsApplication1
                     
                     //opens browser
                     Uri target;
-                    if (Uri.TryCreate("http://" + txtWebsite.Text.Replace("http://", ""), UriKind.Absolute, out target))
+                    if (Uri.TryCreate(txtWebsite.Text.StartsWith("https://", StringComparison.OrdinalIgnoreCase) ? txtWebsite.Text : "http://" + txtWebsite.Text.Replace("http://", ""), UriKind.Absolute, out target))
                     {
                         // The quotes pass the address as a single argument.
                         System.Diagnostics.Process.Start("IExplore.exe", "\"" + target.AbsoluteUri + "\"");

@@ -210,6 +210,10 @@ public class ItemTests : IDisposable
         Field<ToolStripTextBox>("txtWebsite").Text = "www.example.test";
 
         Assert.Equal("http://www.example.test/\n", DoubleClickOpens(5000));
+
+        File.Delete(log);
+        Field<ToolStripTextBox>("txtWebsite").Text = "https://www.example.test";
+        Assert.Equal("https://www.example.test/\n", DoubleClickOpens(5000));
     }
 
     [Fact]
