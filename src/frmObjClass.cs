@@ -34,13 +34,13 @@ namespace WindowsApplication1
         {
             InitializeComponent();
 
-            int odInitialReturnValue = GetWindowLong(
+            int initialExStyle = GetWindowLong(
         this.Handle, GWL_EXSTYLE);
 
             // OR keeps the existing extended styles. The tool window style keeps the item out of
             // Alt+Tab, just as ShowInTaskbar keeps it off the taskbar.
             SetWindowLong(this.Handle, GWL_EXSTYLE, 
-                          odInitialReturnValue | WS_EX_TOOLWINDOW);
+                          initialExStyle | WS_EX_TOOLWINDOW);
 
         }
 
