@@ -95,7 +95,7 @@ namespace WindowsApplication1 {
             this.vertikalFlip.Name = "vertikalFlip";
             this.vertikalFlip.Size = new System.Drawing.Size(206, 22);
             this.vertikalFlip.Text = "Vertikal flip";
-            this.vertikalFlip.Click += new System.EventHandler(this.flipToolStripMenuItem_Click);
+            this.vertikalFlip.Click += new System.EventHandler(this.vertikalFlip_Click);
             // 
             // Horizontalflip
             // 
@@ -173,7 +173,7 @@ namespace WindowsApplication1 {
             this.Text = "Form1";
             this.TopMost = true;
             this.TransparencyKey = System.Drawing.Color.Fuchsia;
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmObjClass_Load);
             this.option.ResumeLayout(false);
             this.ResumeLayout(false);
 

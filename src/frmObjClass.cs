@@ -44,7 +44,7 @@ namespace WindowsApplication1
 
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmObjClass_Load(object sender, EventArgs e)
         {
             // Index 1 is "Open website:", so double-clicking opens the site by default.
             cmbAction.SelectedIndex = 1;
@@ -211,7 +211,7 @@ namespace WindowsApplication1
             
         }
 
-        private void flipToolStripMenuItem_Click(object sender, EventArgs e)
+        private void vertikalFlip_Click(object sender, EventArgs e)
         {
             if (!vFlip)
             {
